@@ -126,7 +126,7 @@ namespace ard_1addaddlac_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch(Exception exx)
             {
@@ -634,7 +634,7 @@ namespace ard_1addaddlac_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch(Exception	exx)
             {
@@ -654,7 +654,7 @@ namespace ard_1addaddlac_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch(Exception	exx)
             {
@@ -674,7 +674,7 @@ namespace ard_1addaddlac_
         {
             try
             {
-                return (long)1;
+                return 1;
             }
             catch(Exception	exx1)
             {
