@@ -1523,9 +1523,9 @@ namespace ard_1addaddlac_
         {
             try
             {
-                ISessionManager m_objSM = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
-                IMessage mMessage = m_objSM.GetMessageObject();
-                mMessage.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)(HttpContext.Current.Session["SessionManager"]);
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, System.String.Empty, "5");
             }
             catch (Exception)
             {

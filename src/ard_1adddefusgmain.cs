@@ -942,9 +942,9 @@ public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreen
 			try
 			{
 				// Code to fill message object
-				ISessionManager sessionManger = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage messageHandler = sessionManger.GetMessageObject();
-				messageHandler.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)
 			{
