@@ -246,7 +246,7 @@ namespace ard_1addaddlac_
 		}
 		#endregion SetContextValue
 
-		#region Get ContexttValue
+		#region Get ContextValue
         public object GetContextValue(string sContextName)
 		{
 			try
@@ -259,7 +259,7 @@ namespace ard_1addaddlac_
 				throw new Exception(exx.Message, exx);
 			}
 		}
-		#endregion Get ContexttValue
+		#endregion Get ContextValue
 
 		#endregion
 
