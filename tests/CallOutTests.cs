@@ -19,7 +19,6 @@ namespace ard_1addaddlac_.Tests
                                                         new object[] { "screen : PerformTask()", "ILBO0009", "service failed" });
         }
 
-        //Job: an error reaches the user's messages
         [Theory, MemberData(nameof(Screens))]
         public void FillMessageObject_AddsTheErrorToTheSessionsMessages(Type tScreen)
         {
@@ -40,7 +39,6 @@ namespace ard_1addaddlac_.Tests
             FillMessageObject(tScreen);
         }
 
-        //Job: a screen runs a user's tasks
         [Fact]
         public void Example_RunsTheUsersTasksOnEachScreen()
         {
